@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using System.Reflection;
 using HarmonyLib;
 using UnityEngine;
@@ -9,6 +10,7 @@ using Sodalite.UiWidgets;
 
 namespace Fenralor.VektorSP1
 {
+    [BepInPlugin("Fenralor.VektorSP1", "VektorSP1", "1.0.0")]
     public partial class VektorSP1Plugin : BaseUnityPlugin
     {
         /// <summary>
@@ -16,6 +18,7 @@ namespace Fenralor.VektorSP1
         /// in the same folder as the plugin DLL.
         /// </summary>
         private static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        internal new static ManualLogSource Logger;
         private void Awake()
         {
             Logger = base.Logger;
